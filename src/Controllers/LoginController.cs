@@ -1,0 +1,174 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Security.Policy;
+using System.Web;
+using System.Web.Security;
+using Asset_Oracle.Models;
+using System.Web.Mvc;
+
+
+namespace Asset_Oracle.Controllers
+{
+    public class LoginController : Controller
+    {
+        Entities db = new Entities();
+
+        // GET: Login
+        public ActionResult LoginUser()
+        {
+           
+            LOGIN model = new LOGIN();
+            
+            return View(model);
+        }
+
+
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public ActionResult LoginUser(LOGIN lModel)
+        {
+            if (ModelState.IsValid)
+            {
+                   
+                var vMyObject = new
+                {
+                    UserName = lModel.USERNAME,
+                };
+
+                string sEncryptionResult = Cryptography.Encrypt(lModel.PASSWORD.ToString());
+
+                List<LOGIN> userd = db.LOGINs.SqlQuery("Select ID, USERNAME,PASSWORD,CONFIRMPASSWORD,ROLE from LOGIN where USERNAME=@UserName and PASSWORD=@Password",
+                    new SqlParameter("@UserName", (object)vMyObject.UserName ?? string.Empty),
+                    new SqlParameter("@Password", (object)sEncryptionResult ?? string.Empty)).ToList();
+                if (userd.Count > 0)
+                {
+                    string rolee = (from p in db.LOGINs
+                                    where p.USERNAME == vMyObject.UserName
+                                    select p.ROLE).SingleOrDefault();
+
+                    if (rolee == "Admin")
+                    {
+                        Session["LoginUser"] = vMyObject.UserName.ToString();
+                        Session["Role"] = rolee;
+                        return RedirectToAction("Index", "Service");
+                    }
+                    else
+                     {
+                        Session["LoginUser"] = vMyObject.UserName.ToString();
+                        Session["Role"] = rolee;
+                        return RedirectToAction("Index", "Service");
+                    }
+                }
+                else
+                {
+                    TempData["loginmsg"] = "User IS Not Registered!";
+                }
+            }
+                return View();
+        }
+
+        [HttpGet]
+        public ActionResult SignUpUser()
+        {
+           return View();
+        }
+
+
+        [HttpPost]
+        public ActionResult SignUpUser(LOGIN lModel)
+        {
+            if (ModelState.IsValid)
+            {
+                var vMyObject = new
+                {
+                    UserName = lModel.USERNAME,
+                };
+                string sEncryptionResult = Cryptography.Encrypt(lModel.PASSWORD.ToString());
+
+                var Descremet = lModel.ROLE;
+
+                if (lModel.CONFIRMPASSWORD != null)
+                {
+                    string CpassDecryptionResult = Cryptography.Encrypt(lModel.CONFIRMPASSWORD.ToString());
+                    if (CpassDecryptionResult == sEncryptionResult)
+                    {
+                        using (Entities db = new Entities())
+                        {
+                            if (Descremet != null)
+                            {
+                                if (string.Equals(Descremet.Trim(), "Admin", StringComparison.OrdinalIgnoreCase))
+                                {
+                                    TempData["signupmsg"] = "please reach out to the Service Virtualization Lead ..!";
+                                }
+                                else
+                                {
+                                    var UserName = (from p in db.LOGINs
+                                                    where p.USERNAME == lModel.USERNAME
+                                                    select p.USERNAME).SingleOrDefault();
+
+                                    if (UserName == lModel.USERNAME)
+                                    {
+                                        TempData["signupmsg"] = "User has been already Registerd..!'";
+
+                                    }
+                                    else
+                                    {
+                                       
+                                      int  k = db.Database.ExecuteSqlCommand("insert into LOGIN(UserName, Password,ConfirmPassword , Role) values(@UserName, @Password, @ConfirmPassword, @Role)",
+                                          new SqlParameter("@UserName", (object)vMyObject.UserName ?? string.Empty),
+                                          new SqlParameter("@Password", (object)sEncryptionResult ?? string.Empty),
+                                          new SqlParameter("@ConfirmPassword", (object)CpassDecryptionResult ?? string.Empty),
+                                          new SqlParameter("@Role", (object)lModel.ROLE ?? string.Empty));
+                                        db.SaveChanges();
+                                        if (k > 0)
+                                        {
+                                            TempData["signupmsg"] = "User has been Sucessfullly Registerd..!";
+                                            ModelState.Clear();
+                                            return RedirectToAction("LoginUser");
+                                        }
+                                    }
+
+                                }
+                            }
+                            else
+                            {
+                                TempData["Role"] = "Please Select Role..!";
+                            }
+                        }
+                    }
+                    else
+                    {
+                        TempData["Confirmpassword"] = "Password and ConfirmPassword Should be same..!";
+                    }
+                }
+                else
+                {
+                    TempData["Confirmpassword"] = "Please Enter Confirm Password First..!";
+                }
+            }
+
+
+            return View();
+
+        }
+
+
+        [HttpGet]
+        public ActionResult Logout()
+        {
+            FormsAuthentication.SignOut();
+            TempData["logout"] = "<script type='text/javascript'>Logout();</script>";
+            Session["LoginUser"] = null;
+            Session["Role"] = null;
+            return RedirectToAction("LoginUser", "Login");
+
+        }
+
+    }
+
+
+}
