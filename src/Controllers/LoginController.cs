@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.SqlClient;
+using System.Data.SQLite;
 using System.Linq;
 using System.Security.Policy;
 using System.Web;
@@ -42,8 +42,8 @@ namespace Asset_Oracle.Controllers
                 string sEncryptionResult = Cryptography.Encrypt(lModel.PASSWORD.ToString());
 
                 List<LOGIN> userd = db.LOGINs.SqlQuery("Select ID, USERNAME,PASSWORD,CONFIRMPASSWORD,ROLE from LOGIN where USERNAME=@UserName and PASSWORD=@Password",
-                    new SqlParameter("@UserName", (object)vMyObject.UserName ?? string.Empty),
-                    new SqlParameter("@Password", (object)sEncryptionResult ?? string.Empty)).ToList();
+                    new SQLiteParameter("@UserName", (object)vMyObject.UserName ?? string.Empty),
+                    new SQLiteParameter("@Password", (object)sEncryptionResult ?? string.Empty)).ToList();
                 if (userd.Count > 0)
                 {
                     string rolee = (from p in db.LOGINs
@@ -119,10 +119,10 @@ namespace Asset_Oracle.Controllers
                                     {
                                        
                                       int  k = db.Database.ExecuteSqlCommand("insert into LOGIN(UserName, Password,ConfirmPassword , Role) values(@UserName, @Password, @ConfirmPassword, @Role)",
-                                          new SqlParameter("@UserName", (object)vMyObject.UserName ?? string.Empty),
-                                          new SqlParameter("@Password", (object)sEncryptionResult ?? string.Empty),
-                                          new SqlParameter("@ConfirmPassword", (object)CpassDecryptionResult ?? string.Empty),
-                                          new SqlParameter("@Role", (object)lModel.ROLE ?? string.Empty));
+                                          new SQLiteParameter("@UserName", (object)vMyObject.UserName ?? string.Empty),
+                                          new SQLiteParameter("@Password", (object)sEncryptionResult ?? string.Empty),
+                                          new SQLiteParameter("@ConfirmPassword", (object)CpassDecryptionResult ?? string.Empty),
+                                          new SQLiteParameter("@Role", (object)lModel.ROLE ?? string.Empty));
                                         db.SaveChanges();
                                         if (k > 0)
                                         {

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Asset_Oracle.MvcApplication" Language="C#" %>
