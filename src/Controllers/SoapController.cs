@@ -106,10 +106,10 @@ namespace Asset_Oracle.Controllers
                     case "Sprint_desc":
                         records = records.OrderBy(s => s.SPRINT);
                         break;
-                    case "APIOperation":
+                    case "Operation":
                         records = records.OrderBy(s => s.OPERATION);
                         break;
-                    case "APIOperation_desc":
+                    case "Operation_desc":
                         records = records.OrderByDescending(s => s.OPERATION);
                         break;
                     case "date_desc":
