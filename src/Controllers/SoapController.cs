@@ -75,7 +75,7 @@ namespace Asset_Oracle.Controllers
                 var records = dbSoap.SV_SERVICEDETAILS.Where(s => s.SERVICETYPE== "SOAP");
                 if (Program != null)
                 {
-                    records = dbSoap.SV_SERVICEDETAILS.Select(s => s);
+                    records = records.Where(s => s.PROGRAM.Equals(Program));
                 }
                 switch (sortOrder)
                 {
@@ -161,6 +161,7 @@ namespace Asset_Oracle.Controllers
             }
             catch (Exception)
             {
+                ModelState.AddModelError("", "Unable to load records..");
                 return View();
             }
         }
@@ -205,7 +206,7 @@ namespace Asset_Oracle.Controllers
                     }
                     else
                     {
-                        records = dbSoap.SV_SERVICEDETAILS.Where(a => a.ID == num1).Distinct();
+                        records = records.Where(a => a.ID == num1).Distinct();
                     }
                 }
             }
@@ -247,7 +248,7 @@ namespace Asset_Oracle.Controllers
             {
                 if (Sprint == "0")
                 {
-                    records = records.Where(s => s.PROGRAM.Equals(sModel.PROGRAM) && s.PROJECT.Equals(sModel.PROJECT) && s.RELEASE.Equals(sModel.RELEASE) && s.OPERATION.Equals(sModel.APIOPERATION));
+                    records = records.Where(s => s.PROGRAM.Equals(sModel.PROGRAM) && s.PROJECT.Equals(sModel.PROJECT));
                 }
                 else
                 {
@@ -400,9 +401,14 @@ namespace Asset_Oracle.Controllers
                 if (sModel.RELEASE != null)
                 {
                     var aEnabled = TempData["CheckedRecords"];
-                    var sResults = aEnabled.ToString();
+                    var sResults = Convert.ToString(aEnabled);
 
                     var Results = sResults.TrimStart(',');
+                    if (Results == "")
+                    {
+                        TempData["ErrorResponse"] = "Please Select Records...";
+                        return PartialView("_CopyDetailSoap");
+                    }
 
                     decimal[] nums = Results.Split(',').Select(decimal.Parse).ToArray();
 
@@ -615,6 +621,10 @@ namespace Asset_Oracle.Controllers
             using (Entities dbSoap = new Entities())
             {
                 var acc = dbSoap.SV_SERVICEDETAILS.SqlQuery("select ID,PROGRAM,PROJECT,RELEASE,APIOPERATION,SPRINT,ARGUMENT1,ARGUMENTVALUE1,ARGUMENT2,ARGUMENTVALUE2,ARGUMENT3,ARGUMENTVALUE3,ARGUMENT4,ARGUMENTVALUE4 ,ARGUMENT5,ARGUMENTVALUE5,REQUESTHEADER1,REQUESTHEADERVALUE1,REQUESTHEADER2,REQUESTHEADERVALUE2,REQUESTHEADER3,REQUESTHEADERVALUE3,RESPONSEHEADER1,RESPONSEHEADERVALUE1,RESPONSEHEADER2,RESPONSEHEADERVALUE2,RESPONSE,REQUEST,LIVESERVER, LIVEPORT,LASTMODIFIEDBY,LASTMODIFIEDDATE,NUMOFMODIFICATIONS,CREATEDDATE,USERID,METHOD,URI,OPERATION,SERVICETYPE  from  SV_SERVICEDETAILS where ID={0}", id).FirstOrDefault();
+                if (acc == null)
+                {
+                    return HttpNotFound();
+                }
                 sModel.ID = acc.ID;
                 sModel.PROGRAM = acc.PROGRAM;
                 sModel.PROJECT = acc.PROJECT;
@@ -668,7 +678,7 @@ namespace Asset_Oracle.Controllers
             if (ModelState.IsValid)
             {        
                 var spapi = new { SoapPREFIXID = spModel.ID, SoapPREFIXURL = spModel.PROGRAM, SoapPREFIXNAMESPACE = spModel.PROJECT, SoapPREFIXOPERATION = spModel.RELEASE, SoapPREFIXSPRINT = spModel.SPRINT, RESPONSE = spModel.OPERATION, SoapPREFIXRESOURCE = spModel.RESPONSE, SoapPREFIXCHANGESET = spModel.REQUEST };
-                var t = DateTime.SpecifyKind(Convert.ToDateTime(DateTime.Now), DateTimeKind.Utc);
+                var t = DateTime.SpecifyKind(Convert.ToDateTime(DateTime.UtcNow), DateTimeKind.Utc);
                 var s = ConvertUtcToEasternStandard(t);
                 string datetime = s.ToString("dd-MMM-yyyy hh:mm:ss tt");
                 TimeZoneInfo mstTime = TimeZoneInfo.Local;
@@ -762,8 +772,15 @@ namespace Asset_Oracle.Controllers
             BindSprint();
             return View(sModel);
         } 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Delete(int? id)
         {
+            if (Session["LoginUser"] == null)
+            {
+                TempData["message"] = "<script>alert('Session got expired please login to this portal with role..!');</script>";
+                return RedirectToAction("LoginUser", "Login");
+            }
         if (id == null)
             {
                 return new HttpStatusCodeResult(HttpStatusCode.BadRequest);
@@ -797,6 +814,10 @@ namespace Asset_Oracle.Controllers
             using (Entities dbSoap = new Entities())
             { 
                 var acc = dbSoap.SV_SERVICEDETAILS.SqlQuery("select ID,PROGRAM,PROJECT,RELEASE,APIOPERATION,SPRINT,ARGUMENT1,ARGUMENTVALUE1,ARGUMENT2,ARGUMENTVALUE2,ARGUMENT3,ARGUMENTVALUE3,ARGUMENT4,ARGUMENTVALUE4 ,ARGUMENT5,ARGUMENTVALUE5,REQUESTHEADER1,REQUESTHEADERVALUE1,REQUESTHEADER2,REQUESTHEADERVALUE2,REQUESTHEADER3,REQUESTHEADERVALUE3,RESPONSEHEADER1,RESPONSEHEADERVALUE1,RESPONSEHEADER2,RESPONSEHEADERVALUE2,RESPONSE,REQUEST,LIVESERVER, LIVEPORT,LASTMODIFIEDBY,LASTMODIFIEDDATE,NUMOFMODIFICATIONS,CREATEDDATE,USERID,METHOD,URI,OPERATION,SERVICETYPE  from  SV_SERVICEDETAILS where ID={0}", id).FirstOrDefault();
+                if (acc == null)
+                {
+                    return HttpNotFound();
+                }
                 obj.ID = acc.ID;
                 obj.PROGRAM = acc.PROGRAM;
                 obj.PROJECT = acc.PROJECT;

@@ -12,6 +12,9 @@ namespace Asset_Oracle.Tests
                 "PROGRAM", "Prog", "PROJECT", "Proj", "RELEASE", "R1", "OPERATION", operation, "SPRINT", "S1",
                 "ARGUMENT1", "arg", "ARGUMENTVALUE1", "val", "REQUEST", request, "RESPONSE", response);
 
+        System.Net.Http.HttpResponseMessage Delete(string id) =>
+            site.Post("/Soap/Delete", "__RequestVerificationToken", site.Token("/Soap/SoapIndex"), "id", id);
+
         static long Rows(string column, string value) => (long)Site.Scalar("select count(*) from SV_SERVICEDETAILS where " + column + " = $p0", value);
 
         [Fact]
@@ -53,8 +56,8 @@ namespace Asset_Oracle.Tests
         {
             var edit = site.Post("/Soap/EditXML", "__RequestVerificationToken", site.Token("/Soap/AddXML"), "ID", "0");
             Assert.Equal(HttpStatusCode.BadRequest, edit.StatusCode);
-            Assert.Equal(HttpStatusCode.BadRequest, site.Get("/Soap/Delete").StatusCode);
-            Assert.Equal(HttpStatusCode.NotFound, site.Get("/Soap/Delete/999999").StatusCode);
+            Assert.Equal(HttpStatusCode.BadRequest, Delete("").StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, Delete("999999").StatusCode);
         }
 
         [Fact]
@@ -62,7 +65,11 @@ namespace Asset_Oracle.Tests
         {
             var op = Site.Unique("del");
             var id = Site.AddRow("P", "J", "R", op, "S");
-            Assert.Equal("/Soap/SoapIndex", Site.RedirectPath(site.Get("/Soap/Delete/" + id)));
+            Assert.Equal(HttpStatusCode.NotFound, site.Get("/Soap/Delete/" + id).StatusCode);
+            var visitor = new Site();
+            Assert.Equal("/", Site.RedirectPath(visitor.Post("/Soap/Delete", "__RequestVerificationToken", visitor.Token("/"), "id", id.ToString())));
+            Assert.Equal(1, Rows("OPERATION", op));
+            Assert.Equal("/Soap/SoapIndex", Site.RedirectPath(Delete(id.ToString())));
             Assert.Equal(0, Rows("OPERATION", op));
         }
 

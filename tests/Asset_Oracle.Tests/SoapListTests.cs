@@ -32,11 +32,16 @@ namespace Asset_Oracle.Tests
         public void ListShowsSoapRowsOnly()
         {
             var u = Site.Unique("o");
-            Site.AddRow("P", "J", "R", u + "soap", "S");
-            Site.AddRow("P", "J", "R", u + "rest", "S", "REST");
+            Site.AddRow(u, "J", "R", u + "soap", "S");
+            Site.AddRow(u, "J", "R", u + "rest", "S", "REST");
+            Site.AddRow("P", "J", "R", u + "other", "S");
             var page = List("/Soap/SoapIndex?ItemCount=1000");
             Assert.Contains(u + "soap", page);
             Assert.DoesNotContain(u + "rest", page);
+            page = List("/Soap/SoapIndex?ItemCount=1000&Program=" + u);
+            Assert.Contains(u + "soap", page);
+            Assert.DoesNotContain(u + "rest", page);
+            Assert.DoesNotContain(u + "other", page);
         }
 
         [Fact]
@@ -79,6 +84,8 @@ namespace Asset_Oracle.Tests
                 Assert.Contains(u + "opa", page);
                 Assert.DoesNotContain(u + "opb", page);
             }
+            var rest = Site.AddRow("P", "J", "R", u + "opr", "S", "REST");
+            Assert.DoesNotContain(u + "opr", Search("searchString", rest.ToString()));
         }
 
         [Fact]
