@@ -135,15 +135,9 @@ namespace Asset_Oracle.Controllers
                 BindRelease();
                 BindSprint();
                 TimeZoneInfo mstTime = TimeZoneInfo.Local;
-                TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, mstTime);
 
                 foreach (var i in dbSoap.SV_SERVICEDETAILS)
                 {
-
-                    var update = dbSoap.SV_SERVICEDETAILS.Find(i.ID);
-                    update.LASTMODIFIEDDATE = i.LASTMODIFIEDDATE;
-                    DateTime.SpecifyKind(Convert.ToDateTime(update.LASTMODIFIEDDATE), DateTimeKind.Utc);
-
                     if (mstTime.StandardName == "Eastern Standard Time")
                     {
                         ViewBag.Time = "EST";
@@ -168,7 +162,6 @@ namespace Asset_Oracle.Controllers
         [HttpPost]
         public ActionResult SoapIndex(SV_SERVICEDETAILS sModel, string sortOrder, string currentFilter, string searchString, int? page, int? ItemCount, string ArrayIds, string name )
         {
-            var formName = Request.Form["name"];
             ViewBag.CurrentSort = sortOrder;
             ViewBag.NameSortParm = String.IsNullOrEmpty(sortOrder) ? "name_desc" : "";
             ViewBag.DateSortParm = sortOrder == "Date" ? "date_desc" : "Date";
@@ -348,15 +341,9 @@ namespace Asset_Oracle.Controllers
             BindRelease();
             BindSprint();
             TimeZoneInfo mstTime = TimeZoneInfo.Local;
-            TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, mstTime);
 
             foreach (var i in dbSoap.SV_SERVICEDETAILS)
             {
-
-                var update = dbSoap.SV_SERVICEDETAILS.Find(i.ID);
-                update.LASTMODIFIEDDATE = i.LASTMODIFIEDDATE;
-                DateTime.SpecifyKind(Convert.ToDateTime(update.LASTMODIFIEDDATE), DateTimeKind.Utc);
-
                 if (mstTime.StandardName == "Eastern Standard Time")
                 {
                     ViewBag.Time = "EST";
@@ -487,12 +474,6 @@ namespace Asset_Oracle.Controllers
         {  
             if (ModelState.IsValid)
             {
-                var spapi = new { SoapPREFIXID = spModel.ID, SoapPREFIXURL = spModel.PROGRAM, SoapPREFIXNAMESPACE = spModel.PROJECT, SoapPREFIXOPERATION = spModel.RELEASE, SoapPREFIXSPRINT = spModel.SPRINT, RESPONSE = spModel.OPERATION, SoapPREFIXRESOURCE = spModel.RESPONSE, SoapPREFIXCHANGESET = spModel.REQUEST };
-                var RESPONSE = sModel.ID;                       
-                var date1 = DateTime.Now;
-                var s = Convert.ToDateTime(date1).ToUniversalTime();
-                s.ToString("yyyy-MM-dd HH:mm:ss.ffffff");
-                var LoginUser = Session["LoginUser"];
                 int num1 = 0;
                 try
                 {
@@ -647,7 +628,6 @@ namespace Asset_Oracle.Controllers
                 sModel.LASTMODIFIEDDATE = acc.LASTMODIFIEDDATE;
 
                 TimeZoneInfo mstTime = TimeZoneInfo.Local;
-                TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, mstTime);
                 if (mstTime.StandardName == "Eastern Standard Time")
                 {
                     ViewBag.Time = "EST";
@@ -677,12 +657,8 @@ namespace Asset_Oracle.Controllers
             }
             if (ModelState.IsValid)
             {        
-                var spapi = new { SoapPREFIXID = spModel.ID, SoapPREFIXURL = spModel.PROGRAM, SoapPREFIXNAMESPACE = spModel.PROJECT, SoapPREFIXOPERATION = spModel.RELEASE, SoapPREFIXSPRINT = spModel.SPRINT, RESPONSE = spModel.OPERATION, SoapPREFIXRESOURCE = spModel.RESPONSE, SoapPREFIXCHANGESET = spModel.REQUEST };
-                var t = DateTime.SpecifyKind(Convert.ToDateTime(DateTime.UtcNow), DateTimeKind.Utc);
-                var s = ConvertUtcToEasternStandard(t);
-                string datetime = s.ToString("dd-MMM-yyyy hh:mm:ss tt");
+                var s = ConvertUtcToEasternStandard(DateTime.UtcNow);
                 TimeZoneInfo mstTime = TimeZoneInfo.Local;
-                TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, mstTime);
                 if (mstTime.StandardName == "Eastern Standard Time")
                 {
                     ViewBag.Time = "EST";
@@ -695,9 +671,6 @@ namespace Asset_Oracle.Controllers
                 {
                     ViewBag.Time = "UTC";
                 }
-                string createdate1 = sModel.CREATEDDATE.ToString();
-                int num = Convert.ToInt32(sModel.NUMOFMODIFICATIONS);
-
                 try
                 {
                     using (Entities db = new Entities())
