@@ -126,7 +126,7 @@ namespace Asset_Oracle.Controllers
                 }
                 else
                 {
-                    pageSize = Convert.ToInt32(ItemCount);
+                    pageSize = ItemCount.Value;
                 }
                 int pageNumber = (page ?? 1);
                 BindProgram();
@@ -180,7 +180,7 @@ namespace Asset_Oracle.Controllers
                 searchString = currentFilter;
             }
             ViewBag.CurrentFilter = searchString;
-            var records = dbSoap.SV_SERVICEDETAILS.Where(s => s.SERVICETYPE == "SOAP").Select(s => s);
+            var records = dbSoap.SV_SERVICEDETAILS.Where(s => s.SERVICETYPE == "SOAP");
             sModel.sDetails = records.ToList();
             if (!String.IsNullOrEmpty(searchString))
             {
@@ -332,7 +332,7 @@ namespace Asset_Oracle.Controllers
             }
             else
             {
-                pageSize = Convert.ToInt32(ItemCount);
+                pageSize = ItemCount.Value;
             }
             int pageNumber = (page ?? 1);
             BindProgram();
@@ -399,7 +399,7 @@ namespace Asset_Oracle.Controllers
 
                     decimal[] nums = Results.Split(',').Select(decimal.Parse).ToArray();
 
-                    var MatchedRecords = dbSoap.SV_SERVICEDETAILS.Select(t => t).ToList().Where(t => nums.Contains(t.ID));
+                    var MatchedRecords = dbSoap.SV_SERVICEDETAILS.ToList().Where(t => nums.Contains(t.ID));
 
                     foreach (var i in MatchedRecords)
                     {
