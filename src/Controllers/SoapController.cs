@@ -134,15 +134,15 @@ namespace Asset_Oracle.Controllers
                 BindOperation();
                 BindRelease();
                 BindSprint();
-                TimeZoneInfo mstTime = TimeZoneInfo.Local;
+                TimeZoneInfo localZone = TimeZoneInfo.Local;
 
                 foreach (var i in dbSoap.SV_SERVICEDETAILS)
                 {
-                    if (mstTime.StandardName == "Eastern Standard Time")
+                    if (localZone.StandardName == "Eastern Standard Time")
                     {
                         ViewBag.Time = "EST";
                     }
-                    else if (mstTime.StandardName == "India Standard Time")
+                    else if (localZone.StandardName == "India Standard Time")
                     {
                         ViewBag.Time = "IST";
                     }
@@ -184,22 +184,22 @@ namespace Asset_Oracle.Controllers
             sModel.sDetails = records.ToList();
             if (!String.IsNullOrEmpty(searchString))
             {
-                var sprsp = dbSoap.SV_SERVICEDETAILS.Where(a => a.SPRINT == searchString).Select(a => a.SPRINT).FirstOrDefault();
-                if (sprsp != null)
+                var matchedSprint = dbSoap.SV_SERVICEDETAILS.Where(a => a.SPRINT == searchString).Select(a => a.SPRINT).FirstOrDefault();
+                if (matchedSprint != null)
                 {
                     records = records.Where(s => s.SPRINT.Equals(searchString));
                 }
                 else
                 {
-                    int num1;
-                    bool num = int.TryParse(searchString, out num1);
-                    if (num == false)
+                    int id;
+                    bool isId = int.TryParse(searchString, out id);
+                    if (isId == false)
                     {
                         records = records.Where(s => s.PROGRAM.Equals(searchString) || s.PROJECT.Equals(searchString) || s.RELEASE.Equals(searchString) || s.OPERATION.Equals(searchString) || s.SPRINT.Equals(searchString));
                     }
                     else
                     {
-                        records = records.Where(a => a.ID == num1).Distinct();
+                        records = records.Where(a => a.ID == id).Distinct();
                     }
                 }
             }
@@ -340,15 +340,15 @@ namespace Asset_Oracle.Controllers
             BindOperation();
             BindRelease();
             BindSprint();
-            TimeZoneInfo mstTime = TimeZoneInfo.Local;
+            TimeZoneInfo localZone = TimeZoneInfo.Local;
 
             foreach (var i in dbSoap.SV_SERVICEDETAILS)
             {
-                if (mstTime.StandardName == "Eastern Standard Time")
+                if (localZone.StandardName == "Eastern Standard Time")
                 {
                     ViewBag.Time = "EST";
                 }
-                else if (mstTime.StandardName == "India Standard Time")
+                else if (localZone.StandardName == "India Standard Time")
                 {
                     ViewBag.Time = "IST";
                 }
@@ -379,16 +379,16 @@ namespace Asset_Oracle.Controllers
         }
 
         [HttpPost]
-        public ActionResult _CopyDetailSoap(SV_SERVICEDETAILS sModel, string Login, string cancel)
+        public ActionResult _CopyDetailSoap(SV_SERVICEDETAILS sModel, string copy, string cancel)
         {
             BindRelease();
-            if (!string.IsNullOrEmpty(Login))
+            if (!string.IsNullOrEmpty(copy))
             {
          
                 if (sModel.RELEASE != null)
                 {
-                    var aEnabled = TempData["CheckedRecords"];
-                    var sResults = Convert.ToString(aEnabled);
+                    var checkedRecords = TempData["CheckedRecords"];
+                    var sResults = Convert.ToString(checkedRecords);
 
                     var Results = sResults.TrimStart(',');
                     if (Results == "")
@@ -397,9 +397,9 @@ namespace Asset_Oracle.Controllers
                         return PartialView("_CopyDetailSoap");
                     }
 
-                    decimal[] nums = Results.Split(',').Select(decimal.Parse).ToArray();
+                    decimal[] ids = Results.Split(',').Select(decimal.Parse).ToArray();
 
-                    var MatchedRecords = dbSoap.SV_SERVICEDETAILS.ToList().Where(t => nums.Contains(t.ID));
+                    var MatchedRecords = dbSoap.SV_SERVICEDETAILS.ToList().Where(t => ids.Contains(t.ID));
 
                     foreach (var i in MatchedRecords)
                     {
@@ -474,7 +474,7 @@ namespace Asset_Oracle.Controllers
         {  
             if (ModelState.IsValid)
             {
-                int num1 = 0;
+                int numOfModifications = 0;
                 try
                 {
                     using (Entities db = new Entities())
@@ -501,7 +501,7 @@ namespace Asset_Oracle.Controllers
                                                 spModel.REQUEST = sModel.REQUEST;
                                                 if (sModel.REQUEST.StartsWith("<?xml") || sModel.REQUEST.EndsWith(">"))
                                                 {
-                                                    db.ADD_SOAPDETAILS(spModel.PROGRAM, spModel.PROJECT, spModel.RELEASE, spModel.OPERATION, spModel.SPRINT, sModel.ARGUMENT1, sModel.ARGUMENTVALUE1, sModel.ARGUMENT2, sModel.ARGUMENTVALUE2, sModel.ARGUMENT3, sModel.ARGUMENTVALUE3, sModel.ARGUMENT4, sModel.ARGUMENTVALUE4, sModel.ARGUMENT5, sModel.ARGUMENTVALUE5, "", "", num1, spModel.RESPONSE, spModel.REQUEST, "SOAP");
+                                                    db.ADD_SOAPDETAILS(spModel.PROGRAM, spModel.PROJECT, spModel.RELEASE, spModel.OPERATION, spModel.SPRINT, sModel.ARGUMENT1, sModel.ARGUMENTVALUE1, sModel.ARGUMENT2, sModel.ARGUMENTVALUE2, sModel.ARGUMENT3, sModel.ARGUMENTVALUE3, sModel.ARGUMENT4, sModel.ARGUMENTVALUE4, sModel.ARGUMENT5, sModel.ARGUMENTVALUE5, "", "", numOfModifications, spModel.RESPONSE, spModel.REQUEST, "SOAP");
                                                     db.SaveChanges();
                                                     TempData["msg"] = "<script>alert('Records Submited Sucessfullly..!');</script>";
                                                     return RedirectToAction("SoapIndex","Soap");
@@ -601,38 +601,38 @@ namespace Asset_Oracle.Controllers
             BindSprint();
             using (Entities dbSoap = new Entities())
             {
-                var acc = dbSoap.SV_SERVICEDETAILS.SqlQuery("select ID,PROGRAM,PROJECT,RELEASE,APIOPERATION,SPRINT,ARGUMENT1,ARGUMENTVALUE1,ARGUMENT2,ARGUMENTVALUE2,ARGUMENT3,ARGUMENTVALUE3,ARGUMENT4,ARGUMENTVALUE4 ,ARGUMENT5,ARGUMENTVALUE5,REQUESTHEADER1,REQUESTHEADERVALUE1,REQUESTHEADER2,REQUESTHEADERVALUE2,REQUESTHEADER3,REQUESTHEADERVALUE3,RESPONSEHEADER1,RESPONSEHEADERVALUE1,RESPONSEHEADER2,RESPONSEHEADERVALUE2,RESPONSE,REQUEST,LIVESERVER, LIVEPORT,LASTMODIFIEDBY,LASTMODIFIEDDATE,NUMOFMODIFICATIONS,CREATEDDATE,USERID,METHOD,URI,OPERATION,SERVICETYPE  from  SV_SERVICEDETAILS where ID={0}", id).FirstOrDefault();
-                if (acc == null)
+                var record = dbSoap.SV_SERVICEDETAILS.SqlQuery("select ID,PROGRAM,PROJECT,RELEASE,APIOPERATION,SPRINT,ARGUMENT1,ARGUMENTVALUE1,ARGUMENT2,ARGUMENTVALUE2,ARGUMENT3,ARGUMENTVALUE3,ARGUMENT4,ARGUMENTVALUE4 ,ARGUMENT5,ARGUMENTVALUE5,REQUESTHEADER1,REQUESTHEADERVALUE1,REQUESTHEADER2,REQUESTHEADERVALUE2,REQUESTHEADER3,REQUESTHEADERVALUE3,RESPONSEHEADER1,RESPONSEHEADERVALUE1,RESPONSEHEADER2,RESPONSEHEADERVALUE2,RESPONSE,REQUEST,LIVESERVER, LIVEPORT,LASTMODIFIEDBY,LASTMODIFIEDDATE,NUMOFMODIFICATIONS,CREATEDDATE,USERID,METHOD,URI,OPERATION,SERVICETYPE  from  SV_SERVICEDETAILS where ID={0}", id).FirstOrDefault();
+                if (record == null)
                 {
                     return HttpNotFound();
                 }
-                sModel.ID = acc.ID;
-                sModel.PROGRAM = acc.PROGRAM;
-                sModel.PROJECT = acc.PROJECT;
-                sModel.RELEASE = acc.RELEASE;
-                sModel.OPERATION = acc.OPERATION;
-                sModel.SPRINT = acc.SPRINT;
-                sModel.ARGUMENT1 = acc.ARGUMENT1;
-                sModel.ARGUMENTVALUE1 = acc.ARGUMENTVALUE1;
-                sModel.ARGUMENT2 = acc.ARGUMENT2;
-                sModel.ARGUMENTVALUE2 = acc.ARGUMENTVALUE2;
-                sModel.ARGUMENT3 = acc.ARGUMENT3;
-                sModel.ARGUMENTVALUE3 = acc.ARGUMENTVALUE3;
-                sModel.ARGUMENT4 = acc.ARGUMENT4;
-                sModel.ARGUMENTVALUE4 = acc.ARGUMENTVALUE4;
-                sModel.ARGUMENT5 = acc.ARGUMENT5;
-                sModel.ARGUMENTVALUE5 = acc.ARGUMENTVALUE5;
-                sModel.RESPONSE = acc.RESPONSE;
-                sModel.REQUEST = acc.REQUEST;
-                sModel.LASTMODIFIEDBY = acc.LASTMODIFIEDBY;
-                sModel.LASTMODIFIEDDATE = acc.LASTMODIFIEDDATE;
+                sModel.ID = record.ID;
+                sModel.PROGRAM = record.PROGRAM;
+                sModel.PROJECT = record.PROJECT;
+                sModel.RELEASE = record.RELEASE;
+                sModel.OPERATION = record.OPERATION;
+                sModel.SPRINT = record.SPRINT;
+                sModel.ARGUMENT1 = record.ARGUMENT1;
+                sModel.ARGUMENTVALUE1 = record.ARGUMENTVALUE1;
+                sModel.ARGUMENT2 = record.ARGUMENT2;
+                sModel.ARGUMENTVALUE2 = record.ARGUMENTVALUE2;
+                sModel.ARGUMENT3 = record.ARGUMENT3;
+                sModel.ARGUMENTVALUE3 = record.ARGUMENTVALUE3;
+                sModel.ARGUMENT4 = record.ARGUMENT4;
+                sModel.ARGUMENTVALUE4 = record.ARGUMENTVALUE4;
+                sModel.ARGUMENT5 = record.ARGUMENT5;
+                sModel.ARGUMENTVALUE5 = record.ARGUMENTVALUE5;
+                sModel.RESPONSE = record.RESPONSE;
+                sModel.REQUEST = record.REQUEST;
+                sModel.LASTMODIFIEDBY = record.LASTMODIFIEDBY;
+                sModel.LASTMODIFIEDDATE = record.LASTMODIFIEDDATE;
 
-                TimeZoneInfo mstTime = TimeZoneInfo.Local;
-                if (mstTime.StandardName == "Eastern Standard Time")
+                TimeZoneInfo localZone = TimeZoneInfo.Local;
+                if (localZone.StandardName == "Eastern Standard Time")
                 {
                     ViewBag.Time = "EST";
                 }
-                else if (mstTime.StandardName == "India Standard Time")
+                else if (localZone.StandardName == "India Standard Time")
                 {
                     ViewBag.Time = "IST";
                 }
@@ -640,9 +640,9 @@ namespace Asset_Oracle.Controllers
                 {
                     ViewBag.Time = "UTC";
                 }
-                sModel.NUMOFMODIFICATIONS = acc.NUMOFMODIFICATIONS;
-                sModel.CREATEDDATE = acc.CREATEDDATE;
-                sModel.USERID = acc.USERID;
+                sModel.NUMOFMODIFICATIONS = record.NUMOFMODIFICATIONS;
+                sModel.CREATEDDATE = record.CREATEDDATE;
+                sModel.USERID = record.USERID;
                 }
                 return View(sModel);
         }
@@ -657,13 +657,13 @@ namespace Asset_Oracle.Controllers
             }
             if (ModelState.IsValid)
             {        
-                var s = ConvertUtcToEasternStandard(DateTime.UtcNow);
-                TimeZoneInfo mstTime = TimeZoneInfo.Local;
-                if (mstTime.StandardName == "Eastern Standard Time")
+                var lastModifiedDate = ConvertUtcToEasternStandard(DateTime.UtcNow);
+                TimeZoneInfo localZone = TimeZoneInfo.Local;
+                if (localZone.StandardName == "Eastern Standard Time")
                 {
                     ViewBag.Time = "EST";
                 }
-                else if (mstTime.StandardName == "India Standard Time")
+                else if (localZone.StandardName == "India Standard Time")
                 {
                     ViewBag.Time = "IST";
                 }
@@ -676,11 +676,11 @@ namespace Asset_Oracle.Controllers
                     using (Entities db = new Entities())
                     {
                         decimal? modification = dbSoap.SV_SERVICEDETAILS.Where(a => a.ID == sModel.ID).Select(a => a.NUMOFMODIFICATIONS).Single();
-                        int rec = Convert.ToInt32(modification);
-                        if (modification >= rec)
+                        int numOfModifications = Convert.ToInt32(modification);
+                        if (modification >= numOfModifications)
                         {
                             modification = modification + 1;
-                            rec = Convert.ToInt32(modification);
+                            numOfModifications = Convert.ToInt32(modification);
                         }
                         string LoginUser = Convert.ToString(Session["LoginUser"]); 
                         try
@@ -695,7 +695,7 @@ namespace Asset_Oracle.Controllers
                                         spModel.REQUEST = sModel.REQUEST;
                                         if (sModel.REQUEST.StartsWith("<?xml") || sModel.REQUEST.EndsWith(">"))
                                         {
-                                            db.UPDATE_SOAPDETAILS(spModel.ID,spModel.PROGRAM, spModel.PROJECT, spModel.RELEASE, spModel.OPERATION, spModel.SPRINT, sModel.ARGUMENT1, sModel.ARGUMENTVALUE1, sModel.ARGUMENT2, sModel.ARGUMENTVALUE2, sModel.ARGUMENT3, sModel.ARGUMENTVALUE3, sModel.ARGUMENT4, sModel.ARGUMENTVALUE4, sModel.ARGUMENT5, sModel.ARGUMENTVALUE5, LoginUser, null, rec, spModel.REQUEST, spModel.RESPONSE, s, "SOAP");
+                                            db.UPDATE_SOAPDETAILS(spModel.ID,spModel.PROGRAM, spModel.PROJECT, spModel.RELEASE, spModel.OPERATION, spModel.SPRINT, sModel.ARGUMENT1, sModel.ARGUMENTVALUE1, sModel.ARGUMENT2, sModel.ARGUMENTVALUE2, sModel.ARGUMENT3, sModel.ARGUMENTVALUE3, sModel.ARGUMENT4, sModel.ARGUMENTVALUE4, sModel.ARGUMENT5, sModel.ARGUMENTVALUE5, LoginUser, null, numOfModifications, spModel.REQUEST, spModel.RESPONSE, lastModifiedDate, "SOAP");
                                             db.SaveChanges();
                                             TempData["msg"] = "<script>alert('Records Updated Sucessfullly..!');</script>";
                                             return RedirectToAction("SoapIndex", "Soap");
@@ -765,9 +765,9 @@ namespace Asset_Oracle.Controllers
             }
             using (Entities context = new Entities())
             {
-                var ren = context.Database.ExecuteSqlCommand("delete from SV_SERVICEDETAILS where ID={0}", id);
+                var deleted = context.Database.ExecuteSqlCommand("delete from SV_SERVICEDETAILS where ID={0}", id);
 
-                if (ren == 1)
+                if (deleted == 1)
                 {
                     dbSoap.SV_SERVICEDETAILS.Remove(sServiceDetails);
                     context.SaveChanges();
@@ -786,36 +786,36 @@ namespace Asset_Oracle.Controllers
             }             
             using (Entities dbSoap = new Entities())
             { 
-                var acc = dbSoap.SV_SERVICEDETAILS.SqlQuery("select ID,PROGRAM,PROJECT,RELEASE,APIOPERATION,SPRINT,ARGUMENT1,ARGUMENTVALUE1,ARGUMENT2,ARGUMENTVALUE2,ARGUMENT3,ARGUMENTVALUE3,ARGUMENT4,ARGUMENTVALUE4 ,ARGUMENT5,ARGUMENTVALUE5,REQUESTHEADER1,REQUESTHEADERVALUE1,REQUESTHEADER2,REQUESTHEADERVALUE2,REQUESTHEADER3,REQUESTHEADERVALUE3,RESPONSEHEADER1,RESPONSEHEADERVALUE1,RESPONSEHEADER2,RESPONSEHEADERVALUE2,RESPONSE,REQUEST,LIVESERVER, LIVEPORT,LASTMODIFIEDBY,LASTMODIFIEDDATE,NUMOFMODIFICATIONS,CREATEDDATE,USERID,METHOD,URI,OPERATION,SERVICETYPE  from  SV_SERVICEDETAILS where ID={0}", id).FirstOrDefault();
-                if (acc == null)
+                var record = dbSoap.SV_SERVICEDETAILS.SqlQuery("select ID,PROGRAM,PROJECT,RELEASE,APIOPERATION,SPRINT,ARGUMENT1,ARGUMENTVALUE1,ARGUMENT2,ARGUMENTVALUE2,ARGUMENT3,ARGUMENTVALUE3,ARGUMENT4,ARGUMENTVALUE4 ,ARGUMENT5,ARGUMENTVALUE5,REQUESTHEADER1,REQUESTHEADERVALUE1,REQUESTHEADER2,REQUESTHEADERVALUE2,REQUESTHEADER3,REQUESTHEADERVALUE3,RESPONSEHEADER1,RESPONSEHEADERVALUE1,RESPONSEHEADER2,RESPONSEHEADERVALUE2,RESPONSE,REQUEST,LIVESERVER, LIVEPORT,LASTMODIFIEDBY,LASTMODIFIEDDATE,NUMOFMODIFICATIONS,CREATEDDATE,USERID,METHOD,URI,OPERATION,SERVICETYPE  from  SV_SERVICEDETAILS where ID={0}", id).FirstOrDefault();
+                if (record == null)
                 {
                     return HttpNotFound();
                 }
-                obj.ID = acc.ID;
-                obj.PROGRAM = acc.PROGRAM;
-                obj.PROJECT = acc.PROJECT;
-                obj.RELEASE = acc.RELEASE;
-                obj.APIOPERATION = acc.APIOPERATION;
-                obj.OPERATION = acc.OPERATION;
-                obj.SPRINT = acc.SPRINT;
+                obj.ID = record.ID;
+                obj.PROGRAM = record.PROGRAM;
+                obj.PROJECT = record.PROJECT;
+                obj.RELEASE = record.RELEASE;
+                obj.APIOPERATION = record.APIOPERATION;
+                obj.OPERATION = record.OPERATION;
+                obj.SPRINT = record.SPRINT;
                 
-                obj.ARGUMENT1 = acc.ARGUMENT1;
-                obj.ARGUMENTVALUE1 = acc.ARGUMENTVALUE1;
-                obj.ARGUMENT2 = acc.ARGUMENT2;
-                obj.ARGUMENTVALUE2 = acc.ARGUMENTVALUE2;
-                obj.ARGUMENT3 = acc.ARGUMENT3;
-                obj.ARGUMENTVALUE3 = acc.ARGUMENTVALUE3;
-                obj.ARGUMENT4 = acc.ARGUMENT4;
-                obj.ARGUMENTVALUE4 = acc.ARGUMENTVALUE4;
-                obj.ARGUMENT5 = acc.ARGUMENT5;
-                obj.ARGUMENTVALUE5 = acc.ARGUMENTVALUE5;
-                obj.RESPONSE = acc.RESPONSE;
-                obj.REQUEST = acc.REQUEST;
-                obj.LASTMODIFIEDBY = acc.LASTMODIFIEDBY;
-                obj.LASTMODIFIEDDATE = acc.LASTMODIFIEDDATE;
-                obj.NUMOFMODIFICATIONS = acc.NUMOFMODIFICATIONS;
-                obj.CREATEDDATE = acc.CREATEDDATE;
-                obj.USERID = acc.USERID;
+                obj.ARGUMENT1 = record.ARGUMENT1;
+                obj.ARGUMENTVALUE1 = record.ARGUMENTVALUE1;
+                obj.ARGUMENT2 = record.ARGUMENT2;
+                obj.ARGUMENTVALUE2 = record.ARGUMENTVALUE2;
+                obj.ARGUMENT3 = record.ARGUMENT3;
+                obj.ARGUMENTVALUE3 = record.ARGUMENTVALUE3;
+                obj.ARGUMENT4 = record.ARGUMENT4;
+                obj.ARGUMENTVALUE4 = record.ARGUMENTVALUE4;
+                obj.ARGUMENT5 = record.ARGUMENT5;
+                obj.ARGUMENTVALUE5 = record.ARGUMENTVALUE5;
+                obj.RESPONSE = record.RESPONSE;
+                obj.REQUEST = record.REQUEST;
+                obj.LASTMODIFIEDBY = record.LASTMODIFIEDBY;
+                obj.LASTMODIFIEDDATE = record.LASTMODIFIEDDATE;
+                obj.NUMOFMODIFICATIONS = record.NUMOFMODIFICATIONS;
+                obj.CREATEDDATE = record.CREATEDDATE;
+                obj.USERID = record.USERID;
                 }
             return View(obj);
         }
@@ -829,8 +829,8 @@ namespace Asset_Oracle.Controllers
         }
         private static DateTime ConvertUtcToEasternStandard(DateTime dateTime)
         {
-            TimeZoneInfo istZone = TimeZoneInfo.FindSystemTimeZoneById("Eastern Standard Time");
-            return TimeZoneInfo.ConvertTimeFromUtc(dateTime, istZone);
+            TimeZoneInfo easternZone = TimeZoneInfo.FindSystemTimeZoneById("Eastern Standard Time");
+            return TimeZoneInfo.ConvertTimeFromUtc(dateTime, easternZone);
         }
     }
 }

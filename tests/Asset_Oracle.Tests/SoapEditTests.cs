@@ -80,7 +80,7 @@ namespace Asset_Oracle.Tests
             var a = Site.AddRow("P", "J", "R", Site.Unique("c"), "S");
             var b = Site.AddRow("P", "J", "R", Site.Unique("c"), "S");
             site.Get("/Soap/_CopyDetailSoap?ArrayIds=," + a + "," + b);
-            site.Post("/Soap/_CopyDetailSoap", "RELEASE", release, "Login", "Copy");
+            site.Post("/Soap/_CopyDetailSoap", "RELEASE", release, "copy", "Copy");
             Assert.Equal(2, Rows("RELEASE", release));
         }
 
@@ -88,7 +88,7 @@ namespace Asset_Oracle.Tests
         public void CopyWithoutReleaseAsksForIt()
         {
             site.Get("/Soap/_CopyDetailSoap?ArrayIds=,1");
-            Assert.Contains("Please Enter Release...", Site.Text(site.Post("/Soap/_CopyDetailSoap", "RELEASE", "", "Login", "Copy")));
+            Assert.Contains("Please Enter Release...", Site.Text(site.Post("/Soap/_CopyDetailSoap", "RELEASE", "", "copy", "Copy")));
         }
     }
 }
