@@ -34,32 +34,27 @@ namespace Asset_Oracle.Controllers
             if (ModelState.IsValid)
             {
                    
-                var vMyObject = new
-                {
-                    UserName = lModel.USERNAME,
-                };
+                string sEncryptionResult = Cryptography.Encrypt(lModel.PASSWORD);
 
-                string sEncryptionResult = Cryptography.Encrypt(lModel.PASSWORD.ToString());
-
-                List<LOGIN> userd = db.LOGINs.SqlQuery("Select ID, USERNAME,PASSWORD,CONFIRMPASSWORD,ROLE from LOGIN where USERNAME=@UserName and PASSWORD=@Password",
-                    new SQLiteParameter("@UserName", (object)vMyObject.UserName ?? string.Empty),
-                    new SQLiteParameter("@Password", (object)sEncryptionResult ?? string.Empty)).ToList();
-                if (userd.Count > 0)
+                List<LOGIN> users = db.LOGINs.SqlQuery("Select ID, USERNAME,PASSWORD,CONFIRMPASSWORD,ROLE from LOGIN where USERNAME=@UserName and PASSWORD=@Password",
+                    new SQLiteParameter("@UserName", lModel.USERNAME ?? string.Empty),
+                    new SQLiteParameter("@Password", sEncryptionResult ?? string.Empty)).ToList();
+                if (users.Count > 0)
                 {
-                    string rolee = (from p in db.LOGINs
-                                    where p.USERNAME == vMyObject.UserName
+                    string role = (from p in db.LOGINs
+                                    where p.USERNAME == lModel.USERNAME
                                     select p.ROLE).SingleOrDefault();
 
-                    if (rolee == "Admin")
+                    if (role == "Admin")
                     {
-                        Session["LoginUser"] = vMyObject.UserName.ToString();
-                        Session["Role"] = rolee;
+                        Session["LoginUser"] = lModel.USERNAME;
+                        Session["Role"] = role;
                         return RedirectToAction("Index", "Service");
                     }
                     else
                      {
-                        Session["LoginUser"] = vMyObject.UserName.ToString();
-                        Session["Role"] = rolee;
+                        Session["LoginUser"] = lModel.USERNAME;
+                        Session["Role"] = role;
                         return RedirectToAction("Index", "Service");
                     }
                 }
@@ -83,24 +78,18 @@ namespace Asset_Oracle.Controllers
         {
             if (ModelState.IsValid)
             {
-                var vMyObject = new
-                {
-                    UserName = lModel.USERNAME,
-                };
-                string sEncryptionResult = Cryptography.Encrypt(lModel.PASSWORD.ToString());
-
-                var Descremet = lModel.ROLE;
+                string sEncryptionResult = Cryptography.Encrypt(lModel.PASSWORD);
 
                 if (lModel.CONFIRMPASSWORD != null)
                 {
-                    string CpassDecryptionResult = Cryptography.Encrypt(lModel.CONFIRMPASSWORD.ToString());
-                    if (CpassDecryptionResult == sEncryptionResult)
+                    string confirmEncryptionResult = Cryptography.Encrypt(lModel.CONFIRMPASSWORD);
+                    if (confirmEncryptionResult == sEncryptionResult)
                     {
                         using (Entities db = new Entities())
                         {
-                            if (Descremet != null)
+                            if (lModel.ROLE != null)
                             {
-                                if (string.Equals(Descremet.Trim(), "Admin", StringComparison.OrdinalIgnoreCase))
+                                if (string.Equals(lModel.ROLE.Trim(), "Admin", StringComparison.OrdinalIgnoreCase))
                                 {
                                     TempData["signupmsg"] = "please reach out to the Service Virtualization Lead ..!";
                                 }
@@ -118,13 +107,13 @@ namespace Asset_Oracle.Controllers
                                     else
                                     {
                                        
-                                      int  k = db.Database.ExecuteSqlCommand("insert into LOGIN(UserName, Password,ConfirmPassword , Role) values(@UserName, @Password, @ConfirmPassword, @Role)",
-                                          new SQLiteParameter("@UserName", (object)vMyObject.UserName ?? string.Empty),
-                                          new SQLiteParameter("@Password", (object)sEncryptionResult ?? string.Empty),
-                                          new SQLiteParameter("@ConfirmPassword", (object)CpassDecryptionResult ?? string.Empty),
-                                          new SQLiteParameter("@Role", (object)lModel.ROLE ?? string.Empty));
+                                      int inserted = db.Database.ExecuteSqlCommand("insert into LOGIN(UserName, Password,ConfirmPassword , Role) values(@UserName, @Password, @ConfirmPassword, @Role)",
+                                          new SQLiteParameter("@UserName", lModel.USERNAME ?? string.Empty),
+                                          new SQLiteParameter("@Password", sEncryptionResult ?? string.Empty),
+                                          new SQLiteParameter("@ConfirmPassword", confirmEncryptionResult ?? string.Empty),
+                                          new SQLiteParameter("@Role", lModel.ROLE ?? string.Empty));
                                         db.SaveChanges();
-                                        if (k > 0)
+                                        if (inserted > 0)
                                         {
                                             TempData["signupmsg"] = "User has been Sucessfullly Registerd..!";
                                             ModelState.Clear();
